@@ -1,0 +1,32 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security.Permissions;
+using System;
+
+namespace AxXtremeReportControl
+{
+	[ComVisible(false)]
+	public delegate void _DReportControlEvents_BeforePasteEventHandler(object sender, _DReportControlEvents_BeforePasteEvent e);
+	[ComVisible(false)]
+	public class _DReportControlEvents_BeforePasteEvent : EventArgs
+	{
+		private object m_pClipboardBuffer;
+
+		public object PClipboardBuffer
+		{
+			get
+			{
+				return m_pClipboardBuffer;
+			}
+			set
+			{
+				m_pClipboardBuffer = value;
+			}
+		}
+
+		public _DReportControlEvents_BeforePasteEvent(ref object pClipboardBuffer)
+		{
+			this.m_pClipboardBuffer = pClipboardBuffer;
+		}
+	}
+}
