@@ -2,7 +2,7 @@
 // library XtremeReportControl no registry serves. It draws nothing and holds no window: it keeps the
 // values of its properties, its records and rows; what the real control would draw, print, show in a
 // dialog or do with the mouse and keyboard it records in Calls, answering as a control that nobody sees
-// or clicks would. It fires no event of its own accord.
+// or clicks would. It raises its events only when a caller playing the user's part asks, through FireEvent.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -17,6 +17,7 @@ namespace XtremeReportControl
 	[Guid("244232B3-2E7A-43BC-AA7E-ADED6E6AB86F")]
 	public class _DReportControl
 	{
+		private readonly List<_DReportControlEvents> sinks = new List<_DReportControlEvents>();
 		private bool showIconWhenEditing;
 
 		public List<object[]> Calls { get; } = new List<object[]>();
@@ -120,6 +121,22 @@ namespace XtremeReportControl
 		public bool EditMode { get { return false; } }
 		public int InplaceEditHwnd { get { return 0; } }
 		public bool OLEDropAbove { get { return false; } }
+
+		public void Advise(_DReportControlEvents sink)
+		{
+			sinks.Add(sink);
+		}
+
+		public void Unadvise(_DReportControlEvents sink)
+		{
+			sinks.Remove(sink);
+		}
+
+		public void FireEvent(Action<_DReportControlEvents> raise)
+		{
+			foreach (_DReportControlEvents sink in sinks.ToArray())
+				raise(sink);
+		}
 
 		private void Record(params object[] call)
 		{
