@@ -11,16 +11,15 @@ namespace AxXtremeReportControl.Tests
 	// An AxReportControl on a Form that is shown, as a program joins it; closing the form ends it.
 	public sealed class HostedReport : IDisposable
 	{
+		private readonly Form form = new Form();
+
 		public HostedReport()
 		{
-			Form = new Form();
 			Report = new AxReportControl();
-			Form.Controls.Add(Report);
-			Form.Show();
+			form.Controls.Add(Report);
+			form.Show();
 			Ocx = (_DReportControl)Report.GetOcx();
 		}
-
-		public Form Form { get; }
 
 		public AxReportControl Report { get; }
 
@@ -28,7 +27,7 @@ namespace AxXtremeReportControl.Tests
 
 		public void Dispose()
 		{
-			Form.Close();
+			form.Close();
 		}
 	}
 }
