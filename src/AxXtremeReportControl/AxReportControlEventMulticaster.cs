@@ -40,9 +40,9 @@ namespace AxXtremeReportControl
 
 		public virtual void OnInplaceEditChanging(bool cancel) { parent.RaiseOnInplaceEditChanging(parent, new AxXtremeReportControl._DReportControlEvents_InplaceEditChangingEvent(cancel)); }
 
-		public virtual void OnInplaceEditChangingV(ref int pCancel, ref int pCancelDone) { parent.RaiseOnInplaceEditChangingV(parent, new AxXtremeReportControl._DReportControlEvents_InplaceEditChangingVEvent(pCancel, pCancelDone)); }
+		public virtual void OnInplaceEditChangingV(ref int pCancel, ref int pCancelDone) { var e = new AxXtremeReportControl._DReportControlEvents_InplaceEditChangingVEvent(pCancel, pCancelDone); parent.RaiseOnInplaceEditChangingV(parent, e); pCancel = e.PCancel; pCancelDone = e.PCancelDone; }
 
-		public virtual void OnMeasurePreviewItem(XtremeReportControl.XTPReportRowType rowType, ref int width, ref int height) { parent.RaiseOnMeasurePreviewItem(parent, new AxXtremeReportControl._DReportControlEvents_MeasurePreviewItemEvent(rowType, width, height)); }
+		public virtual void OnMeasurePreviewItem(XtremeReportControl.XTPReportRowType rowType, ref int width, ref int height) { var e = new AxXtremeReportControl._DReportControlEvents_MeasurePreviewItemEvent(rowType, width, height); parent.RaiseOnMeasurePreviewItem(parent, e); width = e.Width; height = e.Height; }
 
 		public virtual void OnMeasurePreviewItemV(ref int pRowType, ref int pWidth, ref int pHeight) { var e = new AxXtremeReportControl._DReportControlEvents_MeasurePreviewItemVEvent(ref pRowType, ref pWidth, ref pHeight); parent.RaiseOnMeasurePreviewItemV(parent, e); pRowType = e.PRowType; pWidth = e.PWidth; pHeight = e.PHeight; }
 
@@ -116,7 +116,7 @@ namespace AxXtremeReportControl
 
 		public virtual void OnPreviewKeyDownEvent(int keyCode, int shift) { parent.RaiseOnPreviewKeyDownEvent(parent, new AxXtremeReportControl._DReportControlEvents_PreviewKeyDownEvent(keyCode, shift)); }
 
-		public virtual void OnPreviewKeyDownV(ref int pKeyCode, int pShift) { parent.RaiseOnPreviewKeyDownV(parent, new AxXtremeReportControl._DReportControlEvents_PreviewKeyDownVEvent(pKeyCode, pShift)); }
+		public virtual void OnPreviewKeyDownV(ref int pKeyCode, int pShift) { var e = new AxXtremeReportControl._DReportControlEvents_PreviewKeyDownVEvent(pKeyCode, pShift); parent.RaiseOnPreviewKeyDownV(parent, e); pKeyCode = e.PKeyCode; }
 
 		public virtual void OnBeginDrag(XtremeReportControl.ReportRecords itemRecords) { parent.RaiseOnBeginDrag(parent, new AxXtremeReportControl._DReportControlEvents_BeginDragEvent(itemRecords)); }
 

@@ -19,6 +19,10 @@ namespace AxXtremeReportControl
 			{
 				return m_pCancel;
 			}
+			set
+			{
+				m_pCancel = value;
+			}
 		}
 
 		public int PCancelDone
@@ -26,6 +30,10 @@ namespace AxXtremeReportControl
 			get
 			{
 				return m_pCancelDone;
+			}
+			set
+			{
+				m_pCancelDone = value;
 			}
 		}
 

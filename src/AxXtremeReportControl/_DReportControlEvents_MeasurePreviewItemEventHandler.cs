@@ -28,6 +28,10 @@ namespace AxXtremeReportControl
 			{
 				return m_width;
 			}
+			set
+			{
+				m_width = value;
+			}
 		}
 
 		public int Height
@@ -35,6 +39,10 @@ namespace AxXtremeReportControl
 			get
 			{
 				return m_height;
+			}
+			set
+			{
+				m_height = value;
 			}
 		}
 

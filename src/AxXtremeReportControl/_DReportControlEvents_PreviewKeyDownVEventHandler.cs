@@ -19,6 +19,10 @@ namespace AxXtremeReportControl
 			{
 				return m_pKeyCode;
 			}
+			set
+			{
+				m_pKeyCode = value;
+			}
 		}
 
 		public int PShift

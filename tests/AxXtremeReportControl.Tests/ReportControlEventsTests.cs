@@ -57,9 +57,12 @@ namespace AxXtremeReportControl.Tests
 				report.FocusChanging += (sender, e) => e.Handled = !e.Handled;
 				report.FocusChangingV += (sender, e) => e.PHandled += 1;
 				report.GetToolTipInfo += (sender, e) => e.Handled = !e.Handled;
+				report.InplaceEditChangingV += (sender, e) => { e.PCancel += 1; e.PCancelDone += 2; };
+				report.MeasurePreviewItem += (sender, e) => { e.Width *= 2; e.Height *= 3; };
 				report.MeasurePreviewItemV += (sender, e) => { e.PRowType += 1; e.PWidth *= 2; e.PHeight *= 3; };
 				report.MeasureRowV += (sender, e) => e.PHeight *= 2;
 				report.OLEDragOver += (sender, e) => { e.PDwEffect *= 2; e.PPOLEDropConstants += 1; };
+				report.PreviewKeyDownV += (sender, e) => e.PKeyCode += 1;
 				report.RequestEdit += (sender, e) => e.Cancel = !e.Cancel;
 				report.RequestEditV += (sender, e) => e.PCancel += 1;
 				report.ValueChanging += (sender, e) => e.PNewValue = (int)e.PNewValue * 10;
@@ -68,6 +71,7 @@ namespace AxXtremeReportControl.Tests
 				object copied = "a", pasted = "b", parsed = "c", newValue = 4, newValueV = "x";
 				bool skip = false, dragCancel = false, focusHandled = true, tipHandled = false, editCancel = true;
 				int left = 1, top = 2, right = 3, bottom = 4, focusHandledV = 0, measureType = 1, width = 10, height = 20, rowHeight = 16, effect = 1, editCancelV = 0;
+				int inplaceCancel = 0, inplaceCancelDone = 0, previewWidth = 5, previewHeight = 7, keyCode = 65;
 				XTPReportRowType rowType = 0;
 				OLEDropConstants drop = 0;
 				ocx.FireEvent(sink => sink.OnBeforeCopyToText(ref copied));
@@ -79,8 +83,11 @@ namespace AxXtremeReportControl.Tests
 				ocx.FireEvent(sink => sink.OnFocusChanging(row, row, ref focusHandled));
 				ocx.FireEvent(sink => sink.OnFocusChangingV(0, 1, ref focusHandledV));
 				ocx.FireEvent(sink => sink.OnGetToolTipInfo(row, column, ref tipHandled));
+				ocx.FireEvent(sink => sink.OnInplaceEditChangingV(ref inplaceCancel, ref inplaceCancelDone));
+				ocx.FireEvent(sink => sink.OnMeasurePreviewItem(rowType, ref previewWidth, ref previewHeight));
 				ocx.FireEvent(sink => sink.OnMeasurePreviewItemV(ref measureType, ref width, ref height));
 				ocx.FireEvent(sink => sink.OnMeasureRowV(0, ref rowHeight));
+				ocx.FireEvent(sink => sink.OnPreviewKeyDownV(ref keyCode, 0));
 				ocx.FireEvent(sink => sink.OnOLEDragOver(null, ref effect, new XTPReportRow(), new XTPReportRecord(), new XTPReportColumn(), ref drop));
 				ocx.FireEvent(sink => sink.OnRequestEdit(row, column, ref editCancel));
 				ocx.FireEvent(sink => sink.OnRequestEditV(0, 1, ref editCancelV));
@@ -90,6 +97,7 @@ namespace AxXtremeReportControl.Tests
 				Assert.Equal(new object[] { "a copied", "b pasted", "c parsed", 40, "x!" }, new[] { copied, pasted, parsed, newValue, newValueV });
 				Assert.Equal(new[] { true, true, false, true, false }, new[] { skip, dragCancel, focusHandled, tipHandled, editCancel });
 				Assert.Equal(new[] { 2, 4, 6, 8, 1, 2, 20, 60, 32, 2, 1 }, new[] { left, top, right, bottom, focusHandledV, measureType, width, height, rowHeight, effect, editCancelV });
+				Assert.Equal(new[] { 1, 2, 10, 21, 66 }, new[] { inplaceCancel, inplaceCancelDone, previewWidth, previewHeight, keyCode });
 				Assert.Equal((XTPReportRowType)5, rowType);
 				Assert.Equal((OLEDropConstants)1, drop);
 			}
