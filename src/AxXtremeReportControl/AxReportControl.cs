@@ -1876,22 +1876,19 @@ namespace AxXtremeReportControl
 		public virtual bool IsShowIconWhenEditing()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("IsShowIconWhenEditing", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = (bool)ocx.IsShowIconWhenEditing();
-			return returnValue;
+			return ocx.IsShowIconWhenEditing();
 		}
 
 		public virtual XtremeReportControl.ReportRecords CreateRecords()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreateRecords", AxHost.ActiveXInvokeKind.MethodInvoke);
-			XtremeReportControl.ReportRecords returnValue = (XtremeReportControl.ReportRecords)ocx.CreateRecords();
-			return returnValue;
+			return ocx.CreateRecords();
 		}
 
 		public virtual int DragRecords(XtremeReportControl.ReportRecords records)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("DragRecords", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = (int)ocx.DragRecords(records);
-			return returnValue;
+			return ocx.DragRecords(records);
 		}
 
 		public virtual void SetFieldChooserHandle(int hWnd)
@@ -1927,15 +1924,13 @@ namespace AxXtremeReportControl
 		public virtual bool SetWatermarkBitmap(int handle, int transparency)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetWatermarkBitmap", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = (bool)ocx.SetWatermarkBitmap(handle, transparency);
-			return returnValue;
+			return ocx.SetWatermarkBitmap(handle, transparency);
 		}
 
 		public virtual bool SetWatermarkBitmapFromFile(string path, int transparency)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetWatermarkBitmapFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = (bool)ocx.SetWatermarkBitmapFromFile(path, transparency);
-			return returnValue;
+			return ocx.SetWatermarkBitmapFromFile(path, transparency);
 		}
 
 		public virtual void AddRecordEx(XtremeReportControl.ReportRecord record)
@@ -1983,8 +1978,7 @@ namespace AxXtremeReportControl
 		public virtual object CreatePrintView()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreatePrintView", AxHost.ActiveXInvokeKind.MethodInvoke);
-			object returnValue = (object)ocx.CreatePrintView();
-			return returnValue;
+			return ocx.CreatePrintView();
 		}
 
 		public virtual void PrintPreviewExt(bool showPrintDialog, int xLeft, int yTop, int xRight, int yBottom)
@@ -2056,8 +2050,7 @@ namespace AxXtremeReportControl
 		public virtual string SaveSettings()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SaveSettings", AxHost.ActiveXInvokeKind.MethodInvoke);
-			string returnValue = (string)ocx.SaveSettings();
-			return returnValue;
+			return ocx.SaveSettings();
 		}
 
 		public virtual void LoadSettings(string profile)
@@ -2069,8 +2062,7 @@ namespace AxXtremeReportControl
 		public virtual XtremeReportControl.ReportHitTestInfo HitTest(System.Int32 x, System.Int32 y)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("HitTest", AxHost.ActiveXInvokeKind.MethodInvoke);
-			XtremeReportControl.ReportHitTestInfo returnValue = (XtremeReportControl.ReportHitTestInfo)ocx.HitTest(x, y);
-			return returnValue;
+			return ocx.HitTest(x, y);
 		}
 
 		public virtual void SetVirtualMode(int rowCount)
@@ -2130,36 +2122,31 @@ namespace AxXtremeReportControl
 		public virtual bool ShowPrintPageSetup()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("ShowPrintPageSetup", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = (bool)ocx.ShowPrintPageSetup();
-			return returnValue;
+			return ocx.ShowPrintPageSetup();
 		}
 
 		public virtual XtremeReportControl.ReportRecord AddRecord()
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("AddRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-			XtremeReportControl.ReportRecord returnValue = (XtremeReportControl.ReportRecord)ocx.AddRecord();
-			return returnValue;
+			return ocx.AddRecord();
 		}
 
 		public virtual XtremeReportControl.ReportRecord InsertRecord(int index)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("InsertRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-			XtremeReportControl.ReportRecord returnValue = (XtremeReportControl.ReportRecord)ocx.InsertRecord(index);
-			return returnValue;
+			return ocx.InsertRecord(index);
 		}
 
 		public virtual bool RemoveRecordEx(XtremeReportControl.ReportRecord record)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("RemoveRecordEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = (bool)ocx.RemoveRecordEx(record);
-			return returnValue;
+			return ocx.RemoveRecordEx(record);
 		}
 
 		public virtual bool RemoveRowEx(XtremeReportControl.ReportRow row)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("RemoveRowEx", AxHost.ActiveXInvokeKind.MethodInvoke);
-			bool returnValue = (bool)ocx.RemoveRowEx(row);
-			return returnValue;
+			return ocx.RemoveRowEx(row);
 		}
 
 		public virtual void Cut()
@@ -2183,15 +2170,13 @@ namespace AxXtremeReportControl
 		public virtual int EnableDragDrop(string clipboardString, XtremeReportControl.XTPReportDragDrop dragDrop)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("EnableDragDrop", AxHost.ActiveXInvokeKind.MethodInvoke);
-			int returnValue = (int)ocx.EnableDragDrop(clipboardString, dragDrop);
-			return returnValue;
+			return ocx.EnableDragDrop(clipboardString, dragDrop);
 		}
 
 		public virtual XtremeReportControl.ReportRecords CreateRecordsFromDropArray(object byteArray)
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("CreateRecordsFromDropArray", AxHost.ActiveXInvokeKind.MethodInvoke);
-			XtremeReportControl.ReportRecords returnValue = (XtremeReportControl.ReportRecords)ocx.CreateRecordsFromDropArray(byteArray);
-			return returnValue;
+			return ocx.CreateRecordsFromDropArray(byteArray);
 		}
 
 		public virtual void Populate()
