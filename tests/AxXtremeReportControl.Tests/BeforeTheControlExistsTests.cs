@@ -5,7 +5,7 @@ namespace AxXtremeReportControl.Tests
 {
 	public class BeforeTheControlExistsTests
 	{
-		// Job 16: every member names itself and the kind of use when the control does not exist yet.
+		// Every member names itself and the kind of use when the control does not exist yet.
 		[Fact]
 		public void UseBeforeTheControlExistsThrowsNamingTheMemberAndKind()
 		{

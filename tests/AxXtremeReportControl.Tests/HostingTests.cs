@@ -5,7 +5,7 @@ namespace AxXtremeReportControl.Tests
 {
 	public class HostingTests
 	{
-		// Job 1: showing the form creates the control, attaches it and joins its events; closing parts them.
+		// Showing the form creates the control, attaches it and joins its events; closing parts them.
 		[Fact]
 		public void ShowingTheFormCreatesTheControlAndJoinsItsEventsUntilItCloses()
 		{

@@ -5,7 +5,6 @@ namespace AxXtremeReportControl.Tests
 {
 	public class ReportControlEventsTests
 	{
-		// Job 15
 		[Fact]
 		public void ControlEventsArriveAsDotNetEventsWithTheirArguments()
 		{

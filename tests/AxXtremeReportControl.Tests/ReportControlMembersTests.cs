@@ -8,9 +8,8 @@ using XtremeReportControl;
 
 namespace AxXtremeReportControl.Tests
 {
-	public class ReportControlJobsTests
+	public class ReportControlMembersTests
 	{
-		// Job 2
 		[Fact]
 		public void PropertiesReachTheControlAndReadBack()
 		{
@@ -37,7 +36,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 3
 		[Fact]
 		public void ObjectModelIsTheControlsOwn()
 		{
@@ -76,7 +74,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 4
 		[Fact]
 		public void RecordsAreAddedRemovedAndPopulatedIntoRows()
 		{
@@ -131,7 +128,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 5
 		[Fact]
 		public void SavedSettingsLoadBack()
 		{
@@ -160,7 +156,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 6
 		[Fact]
 		public void SortGroupAndExpandReachTheControl()
 		{
@@ -175,7 +170,7 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 7, with the defaults that the parameterless CreateIconViewAndRowNumberColumn passes
+		// With the defaults that the parameterless CreateIconViewAndRowNumberColumn passes
 		[Fact]
 		public void IconViewAndRowNumbersReachTheControl()
 		{
@@ -211,7 +206,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 8
 		[Fact]
 		public void ClipboardCanCutAndCopyOnlyASelection()
 		{
@@ -234,7 +228,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 9
 		[Fact]
 		public void DragAndDropRegistersAClipboardFormatAndDropsNothing()
 		{
@@ -258,7 +251,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 10
 		[Fact]
 		public void EditItemReachesTheControlThatIsNotEditing()
 		{
@@ -277,7 +269,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 11
 		[Fact]
 		public void PrintingReachesTheControlAndNoDialogIsConfirmed()
 		{
@@ -303,7 +294,7 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 12, with the default field count that the one-argument form passes
+		// With the default field count that the one-argument form passes
 		[Fact]
 		public void VirtualModeReachesTheControl()
 		{
@@ -316,7 +307,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 13
 		[Fact]
 		public void HitTestAndElementRectComeBackFromTheControl()
 		{
@@ -332,7 +322,6 @@ namespace AxXtremeReportControl.Tests
 			}
 		}
 
-		// Job 14
 		[Fact]
 		public void AppearanceHelpersReachTheControl()
 		{
